@@ -67,7 +67,7 @@ namespace IncreaseUserVA.My {
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -103,15 +103,11 @@ namespace IncreaseUserVA.My {
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             private static T Create__Instance__<T>(T Instance) where T : global::System.Windows.Forms.Form, new() {
-                bool SetProjectError(global::System.Exception exception) {
-                    global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
-                    return true;
-                }
                 if (((Instance == null) 
                             || Instance.IsDisposed)) {
                     if ((global::IncreaseUserVA.My.MyProject.MyForms.m_FormBeingCreated != null)) {
                         if (global::IncreaseUserVA.My.MyProject.MyForms.m_FormBeingCreated.ContainsKey(typeof(T))) {
-                            throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate", new string[0]));
+                            throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
                     }
                     else {
@@ -121,10 +117,9 @@ namespace IncreaseUserVA.My {
                     try {
                         return new T();
                     }
-                    catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null)
+                    catch (global::System.Reflection.TargetInvocationException ex) when (ex.InnerException != null)
                     {
-                        string Message = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[] {
-                                ex.InnerException.Message});
+                        string Message = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
                         throw new global::System.InvalidOperationException(Message, ex.InnerException);
                     }
                     finally {
@@ -148,7 +143,7 @@ namespace IncreaseUserVA.My {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
