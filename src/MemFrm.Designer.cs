@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using IncreaseUserVA.My;
 
 namespace IncreaseUserVA
 {
@@ -85,15 +84,14 @@ namespace IncreaseUserVA
                 return _Button1;
             }
 
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = Button1_Click;
                 if (_Button1 != null)
-                    _Button1.Click -= eventHandler;
+                    _Button1.Click -= Button1_Click;
                 _Button1 = value;
                 if (_Button1 != null)
-                    _Button1.Click += eventHandler;
+                    _Button1.Click += Button1_Click;
             }
         }
 
@@ -104,15 +102,14 @@ namespace IncreaseUserVA
                 return _Button2;
             }
 
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = Button2_Click;
                 if (_Button2 != null)
-                    _Button2.Click -= eventHandler;
+                    _Button2.Click -= Button2_Click;
                 _Button2 = value;
                 if (_Button2 != null)
-                    _Button2.Click += eventHandler;
+                    _Button2.Click += Button2_Click;
             }
         }
 
